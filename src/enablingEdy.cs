@@ -22,7 +22,7 @@ public void Start () {
 		carCamerasHandler = GetComponent(typeof(CarCameras)) as CarCameras;
 		carSettingsHandler = GetComponent(typeof(CarSettings)) as CarSettings;
 		carAntiRollBarHandler1 = GetComponent(typeof(CarAntiRollBar)) as CarAntiRollBar;
-		carAntiRollBarHandler2 = GetComponent(typeof(CarAntiRollBar)) as CarAntiRollBar;
+		carAntiRollBarHandler2 = GetComponents(typeof(CarAntiRollBar))[1] as CarAntiRollBar;
 		carVisualsHandler = GetComponent(typeof(CarVisuals)) as CarVisuals;
 	}
 
